@@ -213,6 +213,7 @@ namespace Demo.C1Schedule
 			this.c1FlexGrid1.OwnerDrawCell += new C1.Win.C1FlexGrid.OwnerDrawCellEventHandler(this.c1FlexGrid1_OwnerDrawCell);
 			this.c1FlexGrid1.Click += new System.EventHandler(this.c1FlexGrid1_Click);
 			this.c1FlexGrid1.CellChanged += new C1.Win.C1FlexGrid.RowColEventHandler(this.c1FlexGrid1_CellChanged);
+			this.c1FlexGrid1.MouseHoverCell += new System.EventHandler(this.c1FlexGrid1_MouseHoverCell);
 			// 
 			// c1NavBarSectionHeader2
 			// 
