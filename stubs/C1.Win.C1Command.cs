@@ -20,9 +20,9 @@ namespace C1.Win.C1Command
 	/// </summary>
 	public class C1NavBar : Control, ISupportInitialize
 	{
-		const int H = 28;
-		readonly List<C1NavBarPanel> panels = new List<C1NavBarPanel>();
-		int index;
+		private const int ButtonHeight = 28;
+		private readonly List<C1NavBarPanel> _panels = new List<C1NavBarPanel>();
+		private int _index;
 
 		public C1NavBar()
 		{
@@ -40,11 +40,11 @@ namespace C1.Win.C1Command
 
 		public int SelectedButtonIndex
 		{
-			get { return index; }
+			get { return _index; }
 			set
 			{
-				bool changed = value != index;
-				index = value;
+				bool changed = value != _index;
+				_index = value;
 				ShowSelected();
 				if (changed && SelectedPanelChanged != null)
 				{
@@ -64,49 +64,49 @@ namespace C1.Win.C1Command
 		protected override void OnControlAdded(ControlEventArgs e)
 		{
 			base.OnControlAdded(e);
-			panels.Add((C1NavBarPanel)e.Control);
+			_panels.Add((C1NavBarPanel)e.Control);
 			ShowSelected();
 		}
 
 		public override Rectangle DisplayRectangle
 		{
-			get { return new Rectangle(0, 0, Width, Height - panels.Count * H); }
+			get { return new Rectangle(0, 0, Width, Height - _panels.Count * ButtonHeight); }
 		}
 
 		protected override void OnPaint(PaintEventArgs e)
 		{
-			int top = Height - panels.Count * H;
-			for (int i = 0; i < panels.Count; i++)
+			int top = Height - _panels.Count * ButtonHeight;
+			for (int i = 0; i < _panels.Count; i++)
 			{
-				C1NavBarButton b = panels[i].Button;
-				Rectangle r = new Rectangle(0, top + i * H, Width - 1, H - 1);
-				e.Graphics.FillRectangle(i == index ? Brushes.Orange : Brushes.DimGray, r);
+				C1NavBarButton b = _panels[i].Button;
+				Rectangle r = new Rectangle(0, top + i * ButtonHeight, Width - 1, ButtonHeight - 1);
+				e.Graphics.FillRectangle(i == _index ? Brushes.Orange : Brushes.DimGray, r);
 				e.Graphics.DrawRectangle(Pens.Black, r);
 				if (b.SmallImage != null)
 				{
-					e.Graphics.DrawImage(b.SmallImage, 6, r.Y + (H - 16) / 2, 16, 16);
+					e.Graphics.DrawImage(b.SmallImage, 6, r.Y + (ButtonHeight - 16) / 2, 16, 16);
 				}
-				TextRenderer.DrawText(e.Graphics, b.Text, Font, new Rectangle(28, r.Y, Width - 30, H),
-					i == index ? Color.Black : Color.White, TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+				TextRenderer.DrawText(e.Graphics, b.Text, Font, new Rectangle(28, r.Y, Width - 30, ButtonHeight),
+					i == _index ? Color.Black : Color.White, TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
 			}
 		}
 
 		protected override void OnMouseDown(MouseEventArgs e)
 		{
 			base.OnMouseDown(e);
-			int y = e.Y - (Height - panels.Count * H);
+			int y = e.Y - (Height - _panels.Count * ButtonHeight);
 			if (y >= 0)
 			{
-				SelectedButtonIndex = y / H;
+				SelectedButtonIndex = y / ButtonHeight;
 			}
 		}
 
-		void ShowSelected()
+		private void ShowSelected()
 		{
-			for (int i = 0; i < panels.Count; i++)
+			for (int i = 0; i < _panels.Count; i++)
 			{
-				panels[i].Dock = DockStyle.Fill;
-				panels[i].Visible = i == index;
+				_panels[i].Dock = DockStyle.Fill;
+				_panels[i].Visible = i == _index;
 			}
 			Invalidate();
 		}

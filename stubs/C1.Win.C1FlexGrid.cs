@@ -8,6 +8,9 @@ using System.Windows.Forms;
 
 namespace C1.Win.C1FlexGrid.Util.BaseControls
 {
+	/// <summary>
+	/// The border of the grid.
+	/// </summary>
 	public enum BorderStyleEnum
 	{
 		None
@@ -16,17 +19,26 @@ namespace C1.Win.C1FlexGrid.Util.BaseControls
 
 namespace C1.Win.C1FlexGrid
 {
+	/// <summary>
+	/// Whether the form draws cells itself.
+	/// </summary>
 	public enum DrawModeEnum
 	{
 		Normal,
 		OwnerDraw
 	}
 
+	/// <summary>
+	/// How the current cell is marked.
+	/// </summary>
 	public enum FocusRectEnum
 	{
 		None
 	}
 
+	/// <summary>
+	/// The look of the control.
+	/// </summary>
 	public enum VisualStyle
 	{
 		Office2007Black
@@ -36,7 +48,9 @@ namespace C1.Win.C1FlexGrid
 
 	public delegate void OwnerDrawCellEventHandler(object sender, OwnerDrawCellEventArgs e);
 
-	/// <summary>Names a cell.</summary>
+	/// <summary>
+	/// Names a cell.
+	/// </summary>
 	public class RowColEventArgs : EventArgs
 	{
 		public RowColEventArgs(int row, int col)
@@ -49,7 +63,9 @@ namespace C1.Win.C1FlexGrid
 		public int Col { get; private set; }
 	}
 
-	/// <summary>Lets a handler change how a cell is drawn.</summary>
+	/// <summary>
+	/// Lets a handler change how a cell is drawn.
+	/// </summary>
 	public class OwnerDrawCellEventArgs : RowColEventArgs
 	{
 		public OwnerDrawCellEventArgs(int row, int col, string text, CellStyle style) : base(row, col)
@@ -62,7 +78,9 @@ namespace C1.Win.C1FlexGrid
 		public CellStyle Style { get; set; }
 	}
 
-	/// <summary>How cells look; empty parts fall back to Normal.</summary>
+	/// <summary>
+	/// How cells look; empty parts fall back to Normal.
+	/// </summary>
 	public class CellStyle
 	{
 		public Color BackColor { get; set; }
@@ -80,73 +98,90 @@ namespace C1.Win.C1FlexGrid
 		}
 	}
 
-	/// <summary>The grid's named styles.</summary>
+	/// <summary>
+	/// The grid's named styles.
+	/// </summary>
 	public class CellStyleCollection
 	{
-		Dictionary<string, CellStyle> d = new Dictionary<string, CellStyle>();
+		private readonly Dictionary<string, CellStyle> _styles = new Dictionary<string, CellStyle>();
 
-		internal CellStyleCollection(Control c)
+		internal CellStyleCollection(Control grid)
 		{
-			Normal = new CellStyle { BackColor = c.BackColor, Font = c.Font };
+			Normal = new CellStyle { BackColor = grid.BackColor, Font = grid.Font };
 			Highlight = new CellStyle();
 		}
 
 		public CellStyle Normal { get; private set; }
 		public CellStyle Highlight { get; private set; }
-		public CellStyle this[string name] => d[name];
+		public CellStyle this[string name]
+		{
+			get { return _styles[name]; }
+		}
 
 		public CellStyle Add(string name, CellStyle basedOn)
 		{
-			return d[name] = basedOn.Copy();
+			return _styles[name] = basedOn.Copy();
 		}
 	}
 
-	/// <summary>A grid row: its cells and its own style.</summary>
+	/// <summary>
+	/// A grid row: its cells and its own style.
+	/// </summary>
 	public class Row
 	{
-		internal Dictionary<int, object> v = new Dictionary<int, object>();
-		internal CellStyle s;
-		internal C1FlexGrid g;
+		internal readonly Dictionary<int, object> Cells = new Dictionary<int, object>();
+		internal CellStyle Style;
+		internal C1FlexGrid Grid;
 
-		public CellStyle StyleNew => s ?? (s = g.Styles.Normal.Copy());
+		public CellStyle StyleNew
+		{
+			get { return Style ?? (Style = Grid.Styles.Normal.Copy()); }
+		}
 	}
 
-	/// <summary>The grid's rows.</summary>
+	/// <summary>
+	/// The grid's rows.
+	/// </summary>
 	public class RowCollection
 	{
-		List<Row> l = new List<Row>();
-		C1FlexGrid g;
+		private readonly List<Row> _rows = new List<Row>();
+		private readonly C1FlexGrid _grid;
 
 		internal RowCollection(C1FlexGrid grid)
 		{
-			g = grid;
+			_grid = grid;
 		}
 
 		public int Fixed { get; set; }
 		public int DefaultSize { get; set; } = 18;
-		public Row this[int r] => l[r];
+		public Row this[int row]
+		{
+			get { return _rows[row]; }
+		}
 
 		public int Count
 		{
-			get { return l.Count; }
+			get { return _rows.Count; }
 			set
 			{
-				while (l.Count < value)
+				while (_rows.Count < value)
 				{
-					l.Add(new Row { g = g });
+					_rows.Add(new Row { Grid = _grid });
 				}
-				l.RemoveRange(value, l.Count - value);
-				g.Invalidate();
+				_rows.RemoveRange(value, _rows.Count - value);
+				_grid.Invalidate();
 			}
 		}
 	}
 
-	/// <summary>A simple grid of cells that draws bools as check boxes.</summary>
+	/// <summary>
+	/// A simple grid of cells that draws bools as check boxes.
+	/// </summary>
 	public class C1FlexGrid : Control, ISupportInitialize
 	{
-		string ci;
-		int[] w = new int[0];
-		Point last = new Point(-1, -1);
+		private string _columnInfo;
+		private int[] _widths = new int[0];
+		private Point _hovered = new Point(-1, -1);
 
 		public C1FlexGrid()
 		{
@@ -167,20 +202,27 @@ namespace C1.Win.C1FlexGrid
 		public VisualStyle VisualStyle { get; set; }
 		public string StyleInfo { get; set; }
 		public bool ExtendLastCol { get; set; }
-		public int MouseRow => Hit().Y;
-		public int MouseCol => Hit().X;
+		public int MouseRow
+		{
+			get { return Hit().Y; }
+		}
+
+		public int MouseCol
+		{
+			get { return Hit().X; }
+		}
 
 		public string ColumnInfo
 		{
-			get { return ci; }
+			get { return _columnInfo; }
 			set
 			{
-				ci = value;
-				MatchCollection m = Regex.Matches(value, @"Width:(\d+)");
-				w = new int[m.Count];
-				for (int i = 0; i < w.Length; i++)
+				_columnInfo = value;
+				MatchCollection widths = Regex.Matches(value, @"Width:(\d+)");
+				_widths = new int[widths.Count];
+				for (int i = 0; i < _widths.Length; i++)
 				{
-					w[i] = int.Parse(m[i].Groups[1].Value);
+					_widths[i] = int.Parse(widths[i].Groups[1].Value);
 				}
 				Invalidate();
 			}
@@ -190,14 +232,15 @@ namespace C1.Win.C1FlexGrid
 		{
 			get
 			{
-				object o;
-				Rows[row].v.TryGetValue(col, out o);
-				return o;
+				object value;
+				Rows[row].Cells.TryGetValue(col, out value);
+				return value;
 			}
 			set
 			{
-				Rows[row].v[col] = value;
-				CellChanged?.Invoke(this, new RowColEventArgs(row, col));
+				Rows[row].Cells[col] = value;
+				if (CellChanged != null)
+					CellChanged(this, new RowColEventArgs(row, col));
 				Invalidate();
 			}
 		}
@@ -210,28 +253,31 @@ namespace C1.Win.C1FlexGrid
 		{
 		}
 
-		Rectangle Cell(int r, int c)
+		private Rectangle Cell(int row, int col)
 		{
 			int x = 0;
-			for (int i = 0; i < c; i++)
+			for (int i = 0; i < col; i++)
 			{
-				x += w[i];
+				x += _widths[i];
 			}
-			int cw = ExtendLastCol && c == w.Length - 1 ? Math.Max(w[c], ClientSize.Width - x) : w[c];
-			return new Rectangle(x, r * Rows.DefaultSize, cw, Rows.DefaultSize);
+			int width = ExtendLastCol && col == _widths.Length - 1 ? Math.Max(_widths[col], ClientSize.Width - x) : _widths[col];
+			return new Rectangle(x, row * Rows.DefaultSize, width, Rows.DefaultSize);
 		}
 
-		Point Hit()
+		/// <summary>
+		/// The cell under the mouse pointer now, as (col, row); (-1, -1) outside any cell.
+		/// </summary>
+		private Point Hit()
 		{
-			Point p = PointToClient(MousePosition);
-			int r = p.Y / Rows.DefaultSize;
-			if (ClientRectangle.Contains(p) && r < Rows.Count)
+			Point mouse = PointToClient(MousePosition);
+			int row = mouse.Y / Rows.DefaultSize;
+			if (ClientRectangle.Contains(mouse) && row < Rows.Count)
 			{
-				for (int c = 0; c < w.Length; c++)
+				for (int col = 0; col < _widths.Length; col++)
 				{
-					if (Cell(r, c).Contains(p))
+					if (Cell(row, col).Contains(mouse))
 					{
-						return new Point(c, r);
+						return new Point(col, row);
 					}
 				}
 			}
@@ -241,30 +287,36 @@ namespace C1.Win.C1FlexGrid
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			base.OnPaint(e);
-			CellStyle n = Styles.Normal;
-			for (int r = 0; r < Rows.Count; r++)
+			CellStyle normal = Styles.Normal;
+			for (int row = 0; row < Rows.Count; row++)
 			{
-				for (int c = 0; c < w.Length; c++)
+				for (int col = 0; col < _widths.Length; col++)
 				{
-					Rectangle b = Cell(r, c);
-					object v = this[r, c];
-					OwnerDrawCellEventArgs a = new OwnerDrawCellEventArgs(r, c, v?.ToString(), Rows[r].s ?? n);
-					if (DrawMode == DrawModeEnum.OwnerDraw)
+					Rectangle bounds = Cell(row, col);
+					object value = this[row, col];
+					OwnerDrawCellEventArgs cell = new OwnerDrawCellEventArgs(row, col, Convert.ToString(value), Rows[row].Style ?? normal);
+					if (DrawMode == DrawModeEnum.OwnerDraw && OwnerDrawCell != null)
 					{
-						OwnerDrawCell?.Invoke(this, a);
+						OwnerDrawCell(this, cell);
 					}
-					CellStyle s = a.Style;
-					using (Brush br = new SolidBrush(s.BackColor.IsEmpty ? n.BackColor : s.BackColor))
+					CellStyle style = cell.Style;
+					using (Brush back = new SolidBrush(style.BackColor.IsEmpty ? normal.BackColor : style.BackColor))
 					{
-						e.Graphics.FillRectangle(br, b);
+						e.Graphics.FillRectangle(back, bounds);
 					}
-					if (v is bool)
+					if (value is bool)
 					{
-						ControlPaint.DrawCheckBox(e.Graphics, b.X + (b.Width - 13) / 2, b.Y + (b.Height - 13) / 2, 13, 13, (bool)v ? ButtonState.Checked : ButtonState.Normal);
+						ControlPaint.DrawCheckBox(e.Graphics, bounds.X + (bounds.Width - 13) / 2, bounds.Y + (bounds.Height - 13) / 2, 13, 13, (bool)value ? ButtonState.Checked : ButtonState.Normal);
+						continue;
 					}
-					else
+					Font font = style.Font ?? normal.Font;
+					TextRenderer.DrawText(e.Graphics, cell.Text, font, bounds, ForeColor, TextFormatFlags.VerticalCenter);
+					if (font.Underline)
 					{
-						TextRenderer.DrawText(e.Graphics, a.Text, s.Font ?? n.Font, b, ForeColor, TextFormatFlags.VerticalCenter);
+						// libgdiplus draws no underline, so the grid draws it under the text.
+						Size text = TextRenderer.MeasureText(cell.Text, font);
+						int y = bounds.Y + (bounds.Height + text.Height) / 2 - 2;
+						e.Graphics.DrawLine(SystemPens.ControlText, bounds.X + 3, y, bounds.X + text.Width - 6, y);
 					}
 				}
 			}
@@ -272,10 +324,10 @@ namespace C1.Win.C1FlexGrid
 
 		protected override void OnClick(EventArgs e)
 		{
-			Point h = Hit();
-			if (h.X >= 0 && this[h.Y, h.X] is bool)
+			Point cell = Hit();
+			if (cell.X >= 0 && this[cell.Y, cell.X] is bool)
 			{
-				this[h.Y, h.X] = !(bool)this[h.Y, h.X];
+				this[cell.Y, cell.X] = !(bool)this[cell.Y, cell.X];
 			}
 			base.OnClick(e);
 		}
@@ -283,19 +335,25 @@ namespace C1.Win.C1FlexGrid
 		protected override void OnMouseMove(MouseEventArgs e)
 		{
 			base.OnMouseMove(e);
-			Point h = Hit();
-			if (h != last)
+			Point cell = Hit();
+			if (cell != _hovered)
 			{
-				last = h;
-				MouseHoverCell?.Invoke(this, e);
+				_hovered = cell;
+				OnMouseHoverCell(e);
 			}
 		}
 
 		protected override void OnMouseLeave(EventArgs e)
 		{
 			base.OnMouseLeave(e);
-			last = new Point(-1, -1);
-			MouseHoverCell?.Invoke(this, e);
+			_hovered = new Point(-1, -1);
+			OnMouseHoverCell(e);
+		}
+
+		private void OnMouseHoverCell(EventArgs e)
+		{
+			if (MouseHoverCell != null)
+				MouseHoverCell(this, e);
 		}
 	}
 }

@@ -263,6 +263,12 @@ namespace C1.Win.C1Schedule
 	/// </summary>
 	public class C1Calendar : MonthCalendar
 	{
+		public C1Calendar()
+		{
+			// Mono's month calendar draws no days in the 8.25 pt font that it would take from the form.
+			Font = new Font(Font.FontFamily, 8f);
+		}
+
 		public C1Schedule Schedule { get; set; }
 		public BorderStyle BorderStyle { get; set; }
 		public UI.VisualStyle VisualStyle { get; set; }

@@ -8,32 +8,62 @@ using System.Windows.Forms;
 
 namespace C1.Win.C1TrueDBGrid
 {
-	public enum DataViewEnum { Normal, GroupBy }
-	public enum LineStyleEnum { None }
-	public enum VisualStyle { Office2007Black }
+	/// <summary>
+	/// How the rows of the list are shown.
+	/// </summary>
+	public enum DataViewEnum
+	{
+		Normal,
+		GroupBy
+	}
+
+	/// <summary>
+	/// The style of a line.
+	/// </summary>
+	public enum LineStyleEnum
+	{
+		None
+	}
+
+	/// <summary>
+	/// The look of the control.
+	/// </summary>
+	public enum VisualStyle
+	{
+		Office2007Black
+	}
 
 	public delegate void FormatTextEventHandler(object sender, FormatTextEventArgs e);
+
 	public delegate void RowColChangeEventHandler(object sender, RowColChangeEventArgs e);
 
-	/// <summary>Text of a data row about to be drawn; the handler may replace Value.</summary>
+	/// <summary>
+	/// Text of a data row about to be drawn; the handler may replace Value.
+	/// </summary>
 	public class FormatTextEventArgs : EventArgs
 	{
 		public int Row { get; set; }
 		public string Value { get; set; }
 	}
 
-	/// <summary>Raised when the current row changes.</summary>
+	/// <summary>
+	/// Raised when the current row changes.
+	/// </summary>
 	public class RowColChangeEventArgs : EventArgs
 	{
 	}
 
-	/// <summary>A column bound to one field of the list.</summary>
+	/// <summary>
+	/// A column bound to one field of the list.
+	/// </summary>
 	public class C1DataColumn
 	{
 		public string DataField { get; set; }
 	}
 
-	/// <summary>The columns the rows are grouped by; adding one re-lays out the rows.</summary>
+	/// <summary>
+	/// The columns the rows are grouped by; adding one re-lays out the rows.
+	/// </summary>
 	public class GroupedColumnCollection : List<C1DataColumn>
 	{
 		internal Action Changed;
@@ -45,7 +75,9 @@ namespace C1.Win.C1TrueDBGrid
 		}
 	}
 
-	/// <summary>Print preview settings, only kept.</summary>
+	/// <summary>
+	/// Print preview settings, only kept.
+	/// </summary>
 	public class PreviewInfo
 	{
 		public Point Location { get; set; }
@@ -53,28 +85,35 @@ namespace C1.Win.C1TrueDBGrid
 		public int ZoomFactor { get; set; }
 	}
 
-	/// <summary>Print settings, only kept.</summary>
+	/// <summary>
+	/// Print settings, only kept.
+	/// </summary>
 	public class PrintInfo
 	{
 		public PageSettings PageSettings { get; set; }
 	}
 
-	/// <summary>The line between rows, only kept.</summary>
+	/// <summary>
+	/// The line between rows, only kept.
+	/// </summary>
 	public class GridLines
 	{
 		public Color Color { get; set; }
 		public LineStyleEnum Style { get; set; }
 	}
 
-	/// <summary>A read-only grid of a bound list, optionally grouped by a column.</summary>
+	/// <summary>
+	/// A read-only grid of a bound list, optionally grouped by a column.
+	/// </summary>
 	public class C1TrueDBGrid : Control, ISupportInitialize
 	{
-		readonly List<object> rows = new List<object>(); // int bookmark = data row, string = group row
-		BindingSource list;
-		object dataSource;
-		string dataMember;
-		bool init;
-		int row;
+		// A shown row is an int (the bookmark of a data row) or a string (the value of a group row).
+		private readonly List<object> _rows = new List<object>();
+		private BindingSource _list;
+		private object _dataSource;
+		private string _dataMember;
+		private bool _initializing;
+		private int _row;
 
 		public C1TrueDBGrid()
 		{
@@ -112,29 +151,37 @@ namespace C1.Win.C1TrueDBGrid
 
 		public object DataSource
 		{
-			get { return dataSource; }
-			set { dataSource = value; Bind(); }
+			get { return _dataSource; }
+			set
+			{
+				_dataSource = value;
+				Bind();
+			}
 		}
 
 		public string DataMember
 		{
-			get { return dataMember; }
-			set { dataMember = value; Bind(); }
+			get { return _dataMember; }
+			set
+			{
+				_dataMember = value;
+				Bind();
+			}
 		}
 
 		public object this[int bookmark]
 		{
-			get { return list[bookmark]; }
+			get { return _list[bookmark]; }
 		}
 
 		public int Row
 		{
-			get { return row; }
+			get { return _row; }
 			set
 			{
-				if (value == row)
+				if (value == _row)
 					return;
-				row = value;
+				_row = value;
 				Invalidate();
 				if (RowColChange != null)
 					RowColChange(this, new RowColChangeEventArgs());
@@ -143,92 +190,98 @@ namespace C1.Win.C1TrueDBGrid
 
 		public int RowBookmark(int row)
 		{
-			return row >= 0 && row < rows.Count && rows[row] is int ? (int)rows[row] : -1;
+			return row >= 0 && row < _rows.Count && _rows[row] is int ? (int)_rows[row] : -1;
 		}
 
 		public void BeginInit()
 		{
-			init = true;
+			_initializing = true;
 		}
 
 		public void EndInit()
 		{
-			init = false;
+			_initializing = false;
 			Bind();
 		}
 
-		void Bind()
+		private void Bind()
 		{
-			if (init || dataSource == null)
+			if (_initializing || _dataSource == null)
 				return;
-			list = new BindingSource(dataSource, dataMember ?? "");
-			list.ListChanged += (s, e) => Relayout();
+			_list = new BindingSource(_dataSource, _dataMember ?? "");
+			_list.ListChanged += delegate { Relayout(); };
 			Columns.Clear();
-			foreach (PropertyDescriptor p in list.GetItemProperties(null))
-				Columns.Add(new C1DataColumn { DataField = p.Name });
+			foreach (PropertyDescriptor field in _list.GetItemProperties(null))
+				Columns.Add(new C1DataColumn { DataField = field.Name });
 			Relayout();
 		}
 
-		string Cell(int bookmark, C1DataColumn column)
+		private string Cell(int bookmark, C1DataColumn column)
 		{
-			return Convert.ToString(list.GetItemProperties(null)[column.DataField].GetValue(list[bookmark]));
+			return Convert.ToString(_list.GetItemProperties(null)[column.DataField].GetValue(_list[bookmark]));
 		}
 
-		void Relayout()
+		private void Relayout()
 		{
-			rows.Clear();
-			if (list != null && DataView == DataViewEnum.GroupBy && GroupedColumns.Count > 0)
+			_rows.Clear();
+			if (_list != null && DataView == DataViewEnum.GroupBy && GroupedColumns.Count > 0)
 			{
-				var groups = new SortedDictionary<string, List<int>>();
-				for (int i = 0; i < list.Count; i++)
+				SortedDictionary<string, List<int>> groups = new SortedDictionary<string, List<int>>();
+				for (int i = 0; i < _list.Count; i++)
 				{
 					string key = Cell(i, GroupedColumns[0]);
 					if (!groups.ContainsKey(key))
 						groups[key] = new List<int>();
 					groups[key].Add(i);
 				}
-				foreach (var g in groups)
+				foreach (KeyValuePair<string, List<int>> group in groups)
 				{
-					rows.Add(g.Key);
-					g.Value.ForEach(i => rows.Add(i));
+					_rows.Add(group.Key);
+					group.Value.ForEach(i => _rows.Add(i));
 				}
 			}
-			else if (list != null)
-				for (int i = 0; i < list.Count; i++)
-					rows.Add(i);
+			else if (_list != null)
+			{
+				for (int i = 0; i < _list.Count; i++)
+					_rows.Add(i);
+			}
 			Invalidate();
 		}
 
 		protected override void OnMouseDown(MouseEventArgs e)
 		{
-			if (e.Y / RowHeight < rows.Count)
+			if (e.Y / RowHeight < _rows.Count)
 				Row = e.Y / RowHeight;
 			base.OnMouseDown(e);
 		}
 
 		protected override void OnPaint(PaintEventArgs e)
 		{
-			C1DataColumn shown = Columns.Find(c => !GroupedColumns.Contains(c));
-			using (var bold = new Font(Font, FontStyle.Bold))
-				for (int r = 0; r < rows.Count; r++)
+			C1DataColumn shown = Columns.Find(column => !GroupedColumns.Contains(column));
+			using (Font bold = new Font(Font, FontStyle.Bold))
+			{
+				for (int r = 0; r < _rows.Count; r++)
 				{
-					var band = new Rectangle(0, r * RowHeight, Width, RowHeight);
-					bool group = rows[r] is string;
-					string text = rows[r] as string;
-					if (r == row)
+					Rectangle band = new Rectangle(0, r * RowHeight, Width, RowHeight);
+					string text = _rows[r] as string;
+					bool group = text != null;
+					if (r == _row)
 						e.Graphics.FillRectangle(SystemBrushes.Highlight, band);
 					else if (group)
 						e.Graphics.FillRectangle(Brushes.Gainsboro, band);
 					if (!group)
 					{
-						var a = new FormatTextEventArgs { Row = (int)rows[r], Value = shown == null ? "" : Cell((int)rows[r], shown) };
+						int bookmark = (int)_rows[r];
+						FormatTextEventArgs format = new FormatTextEventArgs { Row = bookmark, Value = shown == null ? "" : Cell(bookmark, shown) };
 						if (FormatText != null)
-							FormatText(this, a);
-						text = a.Value;
+							FormatText(this, format);
+						text = format.Value;
 						band.X = 16;
 					}
-					TextRenderer.DrawText(e.Graphics, text, group ? bold : Font, band, r == row ? SystemColors.HighlightText : ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis);
+					TextRenderer.DrawText(e.Graphics, text, group ? bold : Font, band, r == _row ? SystemColors.HighlightText : ForeColor,
+						TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis);
 				}
+			}
 			base.OnPaint(e);
 		}
 	}
