@@ -286,7 +286,6 @@ namespace C1.Win.C1Schedule
 			set
 			{
 				SelectionRange = new SelectionRange(value.Min(), value.Max());
-				OnDateChanged(new DateRangeEventArgs(SelectionStart, SelectionEnd));
 			}
 		}
 

@@ -209,7 +209,6 @@ namespace C1.Win.C1TrueDBGrid
 			if (_initializing || _dataSource == null)
 				return;
 			_list = new BindingSource(_dataSource, _dataMember ?? "");
-			_list.ListChanged += delegate { Relayout(); };
 			Columns.Clear();
 			foreach (PropertyDescriptor field in _list.GetItemProperties(null))
 				Columns.Add(new C1DataColumn { DataField = field.Name });

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using C1.C1Schedule;
 using C1.Win.C1Schedule;
-using Demo.C1Schedule;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
