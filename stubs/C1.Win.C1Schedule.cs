@@ -137,7 +137,7 @@ namespace C1.Win.C1Schedule
 					start = new DateTime(first.Year, first.Month, 1);
 					days = DateTime.DaysInMonth(first.Year, first.Month);
 				}
-				Show(Enumerable.Range(0, days).Select(i => start.AddDays(i)).ToList(), value);
+				ShowDays(Enumerable.Range(0, days).Select(i => start.AddDays(i)).ToList(), value);
 			}
 		}
 
@@ -163,7 +163,7 @@ namespace C1.Win.C1Schedule
 			List<DateTime> shown = dates.Select(d => d.Date).ToList();
 			bool week = shown.Count == 7 && shown[0].DayOfWeek == CalendarInfo.WeekStart
 				&& Enumerable.Range(0, 7).All(i => shown[i] == shown[0].AddDays(i));
-			Show(shown, week ? ScheduleViewEnum.WeekView : ScheduleViewEnum.DayView);
+			ShowDays(shown, week ? ScheduleViewEnum.WeekView : ScheduleViewEnum.DayView);
 		}
 
 		public void BeginUpdate()
@@ -185,7 +185,7 @@ namespace C1.Win.C1Schedule
 		{
 		}
 
-		private void Show(List<DateTime> dates, ScheduleViewEnum view)
+		private void ShowDays(List<DateTime> dates, ScheduleViewEnum view)
 		{
 			if (view == _viewType && dates.SequenceEqual(_dates))
 				return;
