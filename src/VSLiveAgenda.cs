@@ -81,12 +81,12 @@ namespace Demo.C1Schedule
 				// Color must hold at least four comma-separated integers from 0 to 255. Fewer
 				// parts, non-numbers or values out of range throw.
 				string[] argb = rgb.Split(",".ToCharArray());
-				int r = Convert.ToInt32(argb[0]);
-				int g = Convert.ToInt32(argb[1]);
-				int b = Convert.ToInt32(argb[2]);
-				int a = Convert.ToInt32(argb[3]);
+				int a = Convert.ToInt32(argb[0]);
+				int r = Convert.ToInt32(argb[1]);
+				int g = Convert.ToInt32(argb[2]);
+				int b = Convert.ToInt32(argb[3]);
 
-				c1FlexGrid1.Rows[i - 1].StyleNew.BackColor = Color.FromArgb(r, g, b, a);
+				c1FlexGrid1.Rows[i - 1].StyleNew.BackColor = Color.FromArgb(a, r, g, b);
 
 				c1FlexGrid1[i - 1, 0] = true;
 				// ApplyTrackFilter reads "Key" and the owner-draw handler reads "Name" from this
