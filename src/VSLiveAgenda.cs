@@ -103,8 +103,8 @@ namespace Demo.C1Schedule
 			c1NavBar1.SelectedButtonIndex = 1;
 
 			// select the conference's first weekday in the calendar
-			DateTime wednesday = new DateTime(2007, 3, 26);
-			c1Calendar1.SelectedDates = new DateTime[] { wednesday };
+			DateTime firstWeekday = new DateTime(2007, 3, 26);
+			c1Calendar1.SelectedDates = new DateTime[] { firstWeekday };
 		}
 
 		/// <summary>
